@@ -5,7 +5,8 @@ namespace CyvaLor.MinCover
 {
     /// <summary>
     /// Dialog to enter one functional dependency. The caller reads the combo boxes' Text after
-    /// ShowDialog has returned and closes the dialog itself.
+    /// ShowDialog has returned and closes the dialog itself. The buttons hide the dialog by setting
+    /// DialogResult; Hide() left the main window disabled under Mono.
     /// </summary>
     public partial class ManageFAForm : Form
     {
