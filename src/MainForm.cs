@@ -64,6 +64,7 @@ namespace CyvaLor.MinCover
         {
             InfoForm info = new InfoForm();
             info.ShowDialog(this);
+            info.Dispose();
         }
 
         private void minimaleÜberdeckungBerechnenToolStripMenuItem_Click(object sender, EventArgs e)
