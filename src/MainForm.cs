@@ -94,12 +94,12 @@ namespace CyvaLor.MinCover
 
         private void neuAusrichtenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            myVisualManager.PerfromLayoutBoth();
+            myVisualManager.PerformLayoutBoth();
         }
 
         private void stoppeAusrichtenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            myVisualManager.StopPerfromLayoutBoth();
+            myVisualManager.StopPerformLayoutBoth();
         }
 
         private void grafikAbschaltenToolStripMenuItem_Click(object sender, EventArgs e)

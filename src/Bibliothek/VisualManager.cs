@@ -49,13 +49,13 @@ namespace CyvaLor.MinCover.Bibliothek
             myOutput.Clear();
         }
 
-        public void PerfromLayoutBoth()
+        public void PerformLayoutBoth()
         {
             myInput.StartLayout();
             myOutput.StartLayout();
         }
 
-        public void StopPerfromLayoutBoth()
+        public void StopPerformLayoutBoth()
         {
             myInput.StopLayout();
             myOutput.StopLayout();
