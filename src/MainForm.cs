@@ -161,10 +161,10 @@ namespace CyvaLor.MinCover
                     // An invalid entry raises ArgumentException here or in the FunctionalDep
                     // constructor; it is only written to debug output and neither the state nor
                     // the list is changed.
-                    IAttribute arg1 = getAttributeFromString(mff.comboBoxLeftSide.Text);
-                    IAttribute arg2 = getAttributeFromString(mff.comboBoxRightSide.Text);
+                    IAttribute left = getAttributeFromString(mff.comboBoxLeftSide.Text);
+                    IAttribute right = getAttributeFromString(mff.comboBoxRightSide.Text);
 
-                    IFunctionalDep fd = new FunctionalDep(arg1, arg2);
+                    IFunctionalDep fd = new FunctionalDep(left, right);
                     myFrameworkManager.AddFunctionalDep(fd);
 
                     // The list box shows each dependency text once, even when the same dependency
