@@ -9,7 +9,7 @@ using Xunit;
 namespace CyvaLor.MinCover.Tests
 {
     /// <summary>
-    /// The jobs of the main window, driven through its controls by their designer names.
+    /// What the main window does, driven through its controls by their designer names.
     /// </summary>
     public class MainFormTests : IDisposable
     {
